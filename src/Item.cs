@@ -2,7 +2,6 @@ using BepInEx;
 using BepInEx.Configuration;
 using ItemManager;
 using jjmonsters.CSharp;
-using jjmonsters.CSharp.Components;
 using UnityEngine;
 using MaterialReplacer = PieceManager.MaterialReplacer;
 
