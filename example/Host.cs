@@ -62,6 +62,7 @@ public static class Host
             foreach (CharacterDrop.Drop drop in creature.m_drops)
                 Console.WriteLine($"  {creature.name}: {drop.m_prefab.name} {drop.m_chance}, {drop.m_amountMin}, {drop.m_amountMax}");
 
+        // The scene's prefabs after the six that the host put there are the mod's.
         int modPrefabs = scene.m_prefabs.Skip(6).Count(p => scene.GetPrefab(p.name) == p);
         Console.WriteLine($"Mod prefabs found by name in the scene: {modPrefabs}");
         Console.WriteLine("Shader swaps recorded:");

@@ -14,12 +14,13 @@ namespace BepInEx.Configuration;
 /// </summary>
 public class ConfigFile
 {
+    private readonly string m_path;
     private readonly Dictionary<(string, string), string> m_read = new();
     private readonly List<(string Section, string Text)> m_bound = new();
 
     public ConfigFile(string configPath)
     {
-        ConfigFilePath = configPath;
+        m_path = configPath;
         if (!File.Exists(configPath)) return;
         string section = "";
         foreach (string raw in File.ReadAllLines(configPath))
@@ -30,8 +31,6 @@ public class ConfigFile
             else if (!line.StartsWith("#") && equals > 0) m_read[(section, line.Substring(0, equals).Trim())] = line.Substring(equals + 1).Trim();
         }
     }
-
-    public string ConfigFilePath { get; }
 
     /// <summary>
     /// Binds a setting to the value that the file gives it, or to the default when the file has
@@ -55,10 +54,10 @@ public class ConfigFile
 
     private void Save()
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(ConfigFilePath)));
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(m_path)));
         IEnumerable<string> sections = m_bound.GroupBy(b => b.Section)
             .Select(g => $"[{g.Key}]\n\n" + string.Join("\n", g.Select(b => b.Text)));
-        File.WriteAllText(ConfigFilePath, string.Join("\n", sections));
+        File.WriteAllText(m_path, string.Join("\n", sections));
     }
 }
 
