@@ -20,7 +20,7 @@ public enum CraftingTable
 /// </summary>
 public class LocalizeKey
 {
-    public string english = "";
+    internal string english = "";
 
     public void English(string text) => english = text;
 }
@@ -30,7 +30,7 @@ public class LocalizeKey
 /// </summary>
 public class CraftingStationList
 {
-    public readonly List<(CraftingTable Table, int Level)> Stations = new();
+    internal readonly List<(CraftingTable Table, int Level)> Stations = new();
 
     public void Add(CraftingTable table, int level) => Stations.Add((table, level));
 }
@@ -40,7 +40,7 @@ public class CraftingStationList
 /// </summary>
 public class RequiredResourceList
 {
-    public readonly List<(string ItemName, int Amount)> Requirements = new();
+    internal readonly List<(string ItemName, int Amount)> Requirements = new();
 
     public void Add(string itemName, int amount) => Requirements.Add((itemName, amount));
 }
@@ -50,7 +50,7 @@ public class RequiredResourceList
 /// </summary>
 public class DropTargets
 {
-    public readonly List<(string Creature, float Chance, int Min, int Max)> Drops = new();
+    internal readonly List<(string Creature, float Chance, int Min, int Max)> Drops = new();
 
     public void Add(string creatureName, float chance, int min, int max) => Drops.Add((creatureName, chance, min, max));
 }
