@@ -580,10 +580,10 @@ public static class Item
         var VFX_RDBreathe_coldbreath_jj = PrefabManager.RegisterPrefab("jjmonsters", "vfx_RDBreathe_coldbreath_jj");
         var VFX_DShootAnim = PrefabManager.RegisterPrefab("jjmonsters", "vfx_startbreathe_jj");
         var VFX_DspitSound = PrefabManager.RegisterPrefab("jjmonsters", "sfx_Dragon_attack_spit_projectile_Ball_Spit_jj");
-        var Thunderball_projectile_jj = PrefabManager.RegisterPrefab("jjmonsters", "Poisonball_projectile_jj");
+        var Poisonball_projectile_jj = PrefabManager.RegisterPrefab("jjmonsters", "Poisonball_projectile_jj");
         var VFX_EnemyExplode = PrefabManager.RegisterPrefab("jjmonsters", "vfx_Explodeslime");
-        var VFX_GSlame_AOE = PrefabManager.RegisterPrefab("jjmonsters", "vfx_Slam_jj");
-        var VFX_DFrieHit = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dfire_Fire_hit");
+        var VFX_GSlam_AOE = PrefabManager.RegisterPrefab("jjmonsters", "vfx_Slam_jj");
+        var VFX_DFireHit = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dfire_Fire_hit");
         
         var vfx6 = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dual_DragonFlames_Selririo");
         var vfx7 = PrefabManager.RegisterPrefab("jjmonsters", "fx_Mouth_burning_Selririo");
