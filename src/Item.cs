@@ -563,19 +563,19 @@ public static class Item
         var prefab14 = PrefabManager.RegisterPrefab("jjmonsters", "sfx_attack_JJ");
         var prefab15 = PrefabManager.RegisterPrefab("jjmonsters", "fx_FireLightningPoison_Selririo");
         var VFX_breathe = PrefabManager.RegisterPrefab("jjmonsters", "vfx_dragon_firebreathe_jj");
-        var FDprojectile = PrefabManager.RegisterPrefab("jjmonsters", "projectile_firedragon_jj");
+        var fireDragonProjectile = PrefabManager.RegisterPrefab("jjmonsters", "projectile_firedragon_jj");
         // This prefab is registered for a shader swap to a Unity shader. Prefabs registered here
         // without this call keep the shaders they were built with.
-        MaterialReplacer.RegisterGameObjectForShaderSwap(FDprojectile.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        MaterialReplacer.RegisterGameObjectForShaderSwap(fireDragonProjectile.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
         var DFprefab = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dual_DragonFlames_jj_Weak");
-        var DFprefab2 = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dual_DragonFlames_jj");
+        var dualDragonFlames = PrefabManager.RegisterPrefab("jjmonsters", "fx_Dual_DragonFlames_jj");
         // Of the two dual dragon flames prefabs, only the stronger one just above gets the shader
         // swap; the _Weak one directly before it does not.
-        MaterialReplacer.RegisterGameObjectForShaderSwap(DFprefab2.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
-        var D2_FMB = PrefabManager.RegisterPrefab("jjmonsters", "fx_Mouth_burning_jj");
-        MaterialReplacer.RegisterGameObjectForShaderSwap(D2_FMB.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
-        var D_FB = PrefabManager.RegisterPrefab("jjmonsters", "vfx_FlameBreath_Dual_jj");
-        MaterialReplacer.RegisterGameObjectForShaderSwap(D_FB.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        MaterialReplacer.RegisterGameObjectForShaderSwap(dualDragonFlames.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        var mouthBurning = PrefabManager.RegisterPrefab("jjmonsters", "fx_Mouth_burning_jj");
+        MaterialReplacer.RegisterGameObjectForShaderSwap(mouthBurning.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        var dualFlameBreath = PrefabManager.RegisterPrefab("jjmonsters", "vfx_FlameBreath_Dual_jj");
+        MaterialReplacer.RegisterGameObjectForShaderSwap(dualFlameBreath.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
         var VFX_BF_Hit = PrefabManager.RegisterPrefab("jjmonsters", "fx_BFire_hit_jj");
         var VFX_RDBreathe_coldbreath_jj = PrefabManager.RegisterPrefab("jjmonsters", "vfx_RDBreathe_coldbreath_jj");
         var VFX_DShootAnim = PrefabManager.RegisterPrefab("jjmonsters", "vfx_startbreathe_jj");
@@ -630,16 +630,16 @@ public static class Item
         var vfx48 = PrefabManager.RegisterPrefab("jjmonsters", "sfx_BalSpit_jj");
         var vfx49 = PrefabManager.RegisterPrefab("jjmonsters", "sfx_dragonspitpuff_jj");
         var vfx50 = PrefabManager.RegisterPrefab("jjmonsters", "FallenDragon_projectile_explosion");
-        var vfx51 = PrefabManager.RegisterPrefab("jjmonsters", "airdragon_spit_projectile");
+        var airSpitProjectile = PrefabManager.RegisterPrefab("jjmonsters", "airdragon_spit_projectile");
         // The air spit projectile, the fallen dragon explosion effect and the squid explosion
         // effect below also get the Unity shader swap. Any new prefab that needs the same
         // treatment must be added with its own call.
-        MaterialReplacer.RegisterGameObjectForShaderSwap(vfx51.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
-        var vfx52 = PrefabManager.RegisterPrefab("jjmonsters", "fx_FallenDragon_projectile_explosion");
-        MaterialReplacer.RegisterGameObjectForShaderSwap(vfx52.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        MaterialReplacer.RegisterGameObjectForShaderSwap(airSpitProjectile.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        var fallenDragonExplosion = PrefabManager.RegisterPrefab("jjmonsters", "fx_FallenDragon_projectile_explosion");
+        MaterialReplacer.RegisterGameObjectForShaderSwap(fallenDragonExplosion.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
         var vfx53 = PrefabManager.RegisterPrefab("jjmonsters", "projectile_drakspit_air_squid_fire");
-        var vfx54 = PrefabManager.RegisterPrefab("jjmonsters", "fx_Squid_Explotion");
-        MaterialReplacer.RegisterGameObjectForShaderSwap(vfx54.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
+        var squidExplosion = PrefabManager.RegisterPrefab("jjmonsters", "fx_Squid_Explotion");
+        MaterialReplacer.RegisterGameObjectForShaderSwap(squidExplosion.gameObject, MaterialReplacer.ShaderType.UseUnityShader);
         var vfx55 = PrefabManager.RegisterPrefab("jjmonsters", "Squid_projectile_explosion");
         var vfx56 = PrefabManager.RegisterPrefab("jjmonsters", "fx_deathexplode_jj_new");
         var vfx57 = PrefabManager.RegisterPrefab("jjmonsters", "fx_death_squiddy");
